@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace ATV71Protection
 {
     #region Enumérations
